@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using VideoOS.Platform;
 using VideoOS.Platform.Client;
-using VideoOS.Platform.Data;
 using VideoOS.Platform.SDK.UI.Speaker;
 using VideoOS.Platform.UI;
 
