@@ -54,8 +54,9 @@ namespace VideoOS.Platform.SDK.UI.LoginDialog
             Text = "Login";
             _address.Text = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site.xml");
             var connect = new Button { Text = "Connect", Dock = DockStyle.Bottom };
-            var cancel = new Button { Text = "Cancel", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
+            var cancel = new Button { Text = "Cancel", Dock = DockStyle.Bottom };
             connect.Click += Connect;
+            cancel.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { connect, cancel, _address, new Label { Text = "Server address", Dock = DockStyle.Top } });
             AcceptButton = connect;
             CancelButton = cancel;
