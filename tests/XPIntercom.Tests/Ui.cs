@@ -88,7 +88,7 @@ namespace XPIntercom.Tests
             Application.DoEvents();
         }
 
-        public static MouseEventArgs Left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+        public static readonly MouseEventArgs Left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
 
         /// <summary>
         /// Runs action, answering the first window of type T that it opens with answer.
