@@ -553,6 +553,12 @@ namespace XPIntercom
             }
 
 #region createcontrols
+            // The old grid is disposed, with its buttons and their context menus, before it is
+            // replaced; disposing a control also removes it from Panel2.
+            while (windowSplitContainer.Panel2.Controls.Count > 0)
+            {
+                windowSplitContainer.Panel2.Controls[0].Dispose();
+            }
             windowSplitContainer.Panel2.Controls.Clear();
             windowSplitContainer.Panel2.Controls.Add(cameras);
             // Slots are numbered cam1 to cam(rows*columns), e.g. 3 rows by 4 columns gives
@@ -617,9 +623,9 @@ namespace XPIntercom
 
                 //Setup camera button and attach right-click menu.
                 Button setupBtn = new Button();
-                // Setup buttons are created disabled; only the lock handler enables them after a
-                // correct PIN.
-                setupBtn.Enabled = false;
+                // Setup buttons follow the lock: they are enabled only while the configuration is
+                // unlocked, which the lock handler allows only after a correct PIN.
+                setupBtn.Enabled = !configLockedToolStripMenuItem.Checked;
                 setupBtn.Text = "Setup";
                 setupBtn.Name = "s" + camnum;
                 setupBtn.Margin = Padding.Empty;
@@ -631,6 +637,7 @@ namespace XPIntercom
                 setupBtns.Add(setupBtn);
 
                 setupBtn.ContextMenu = cm;
+                setupBtn.Disposed += (s, e) => cm.Dispose();
 
 
                 //Listen button.

@@ -67,6 +67,7 @@ namespace XPIntercom.Tests
                 }, () => Ui.Raise(Ui.Find<Button>(form, "scam2"), "OnMouseClick", Ui.Left));
 
                 Assert.Equal("Gate", Ui.Find<GroupBox>(form, "cam2").Text);
+                Assert.True(Ui.Find<Button>(form, "scam1").Enabled);
                 Assert.True(Ui.Find<CheckBox>(form, "lcam2").Enabled);
                 Assert.True(Ui.Find<Button>(form, "tcam2").Enabled);
                 Assert.True(Ui.Get<System.Collections.IDictionary>(form, "_camMics").Contains("cam2"));
@@ -84,12 +85,15 @@ namespace XPIntercom.Tests
         {
             using (MainForm form = Ui.Start(Ui.Gate))
             {
-                MenuItem remove = Ui.Find<Button>(form, "scam1").ContextMenu.MenuItems[0];
+                Button setup = Ui.Find<Button>(form, "scam1");
+                MenuItem remove = setup.ContextMenu.MenuItems[0];
                 Ui.Answer<Form>(box => Ui.Click(box, "No"), () => remove.PerformClick());
                 Assert.Equal("Gate", Ui.Find<GroupBox>(form, "cam1").Text);
 
                 Ui.Answer<Form>(box => Ui.Click(box, "Yes"), () => remove.PerformClick());
                 Assert.Equal("", Ui.Find<GroupBox>(form, "cam1").Text);
+                Assert.True(setup.IsDisposed);
+                Assert.Null(remove.Parent);
                 Assert.False(Ui.Find<CheckBox>(form, "lcam1").Enabled);
                 Assert.False(Ui.Find<Button>(form, "tcam1").Enabled);
                 Assert.False(Ui.Find<PictureBox>(form, "vcam1").Enabled);
