@@ -104,8 +104,7 @@ namespace XPIntercom
         /// <param name="e"></param>
         void ImageViewerControlClick(object sender, EventArgs e)
         {
-            var sended = (ImageViewerControl)sender;
-            sended.Selected = true;
+            ((ImageViewerControl)sender).Selected = true;
         }
 
         /// <summary>
@@ -346,7 +345,6 @@ namespace XPIntercom
 
         private void btnSetup_Clicked(object sender, EventArgs e)
         {
-            var me = (MouseEventArgs)e;
             string camname = ((Button)sender).Name.Substring(1);
 
             ItemPickerForm itemPickerForm = new ItemPickerForm();
