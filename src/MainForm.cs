@@ -136,12 +136,12 @@ namespace XPIntercom
         /// <param name="e"></param>
         private void OnMouseDownTalk(object sender, MouseEventArgs e)
         {
-            Button cam = (Button)sender;
-            cam.BackColor = Color.Green;
+            Button talkBtn = (Button)sender;
+            talkBtn.BackColor = Color.Green;
             // Control names are a one-letter prefix plus the settings key, so "tcam3" becomes
             // "cam3". That key is shared by _camSpeakers, _camMics and Properties.Settings, so
             // every per-slot control name must keep exactly one prefix letter.
-            string camname = cam.Name.Substring(1);
+            string camname = talkBtn.Name.Substring(1);
             // A slot without a speaker still turns green but transmits nothing.
             if (_camSpeakers.ContainsKey(camname))
             {
@@ -156,9 +156,9 @@ namespace XPIntercom
         /// <param name="e"></param>
         private void OnMouseUpTalk(object sender, MouseEventArgs e)
         {
-            Button cam = (Button)sender;
-            cam.BackColor = SystemColors.Control;
-            string camname = cam.Name.Substring(1);
+            Button talkBtn = (Button)sender;
+            talkBtn.BackColor = SystemColors.Control;
+            string camname = talkBtn.Name.Substring(1);
             if (_camSpeakers.ContainsKey(camname))
             {
                 _camSpeakers[camname].TransmitStop();
@@ -185,16 +185,16 @@ namespace XPIntercom
         /// <param name="e"></param>
         private void ListenBtnChanged(object sender, EventArgs e)
         {
-            CheckBox cam = (CheckBox)sender;
-            if (cam.Checked)
+            CheckBox listenBtn = (CheckBox)sender;
+            if (listenBtn.Checked)
             {
-                cam.BackColor = Color.Green;
+                listenBtn.BackColor = Color.Green;
             }
             else
             {
-                cam.BackColor = Color.Red;
+                listenBtn.BackColor = Color.Red;
             }
-            ListenToCamera(cam.Name.Substring(1), cam.Checked);
+            ListenToCamera(listenBtn.Name.Substring(1), listenBtn.Checked);
         }
 
         /// <summary>
@@ -208,36 +208,36 @@ namespace XPIntercom
 
             // The drag payload is the PictureBox name set at 557, e.g. "vcam2", so the first
             // character is dropped to get the settings key.
-            string sendername = data.Substring(1);
-            ImageViewerControl _viewer = null;
+            string camname = data.Substring(1);
+            ImageViewerControl viewer = null;
 
             string panel = "";
-            // Only the three drop strips set a viewer; any other sender leaves _viewer null.
+            // Only the three drop strips set a viewer; any other sender leaves viewer null.
             switch (((StatusStrip)sender).Name)
             {
                 case "leftDrag":
-                    _viewer = _imageViewerControlLeft;
+                    viewer = _imageViewerControlLeft;
                     panel = "panelleft";
                     break;
                 case "centerDrag":
-                    _viewer = _imageViewerControlCenter;
+                    viewer = _imageViewerControlCenter;
                     panel = "panelcenter";
                     break;
                 case "rightDrag":
-                    _viewer = _imageViewerControlRight;
+                    viewer = _imageViewerControlRight;
                     panel = "panelright";
                     break;
             }
             // The viewer is disconnected before the lookup, so a drop that matches no setting or
             // no camera leaves it empty.
-            _viewer.Disconnect();
+            viewer.Disconnect();
             //Loop each item in settings.
             foreach (SettingsProperty settitem in Properties.Settings.Default.Properties)
             {
                 //Only deal with cameras.
-                if (settitem.Name == sendername)
+                if (settitem.Name == camname)
                 {
-                    Item cam = VideoOS.Platform.Configuration.Instance.GetItem((Guid)Properties.Settings.Default[sendername], VideoOS.Platform.Kind.Camera);
+                    Item cam = VideoOS.Platform.Configuration.Instance.GetItem((Guid)Properties.Settings.Default[camname], VideoOS.Platform.Kind.Camera);
                     if (cam != null)
                     {
                         // The camera id is saved under the panel key so that refreshConfig
@@ -249,20 +249,20 @@ namespace XPIntercom
                         bool initialize = false;
                         // Initialize runs only the first time a viewer gets a camera. Later drops
                         // just swap CameraFQID and reconnect.
-                        if (_viewer.CameraFQID == null)
+                        if (viewer.CameraFQID == null)
                         {
                             initialize = true;
                         }
 
                         //Connect the camera to the ImageViewer.
-                        _viewer.CameraFQID = cam.FQID;
+                        viewer.CameraFQID = cam.FQID;
 
                         if (initialize)
                         {
-                            _viewer.Initialize();
+                            viewer.Initialize();
                         }
-                        _viewer.Connect();
-                        _viewer.Selected = true;
+                        viewer.Connect();
+                        viewer.Selected = true;
                     }
                 }
             }
@@ -452,38 +452,38 @@ namespace XPIntercom
                     Item cam = VideoOS.Platform.Configuration.Instance.GetItem(new Guid(Properties.Settings.Default[settitem.Name].ToString()), VideoOS.Platform.Kind.Camera);
                     if (cam != null)
                     {
-                        ImageViewerControl _viewer = null;
+                        ImageViewerControl viewer = null;
                         switch (settitem.Name)
                         {
                             case "panelleft":
-                                _viewer = _imageViewerControlLeft;
+                                viewer = _imageViewerControlLeft;
                                 break;
                             case "panelcenter":
-                                _viewer = _imageViewerControlCenter;
+                                viewer = _imageViewerControlCenter;
                                 break;
                             case "panelright":
-                                _viewer = _imageViewerControlRight;
+                                viewer = _imageViewerControlRight;
                                 break;
                         }
 
                         //Initialize ImageViewer.
                         bool initialize = false;
                         // The three viewers are created in MainForm_Load before the first refresh,
-                        // so _viewer is set for the three known panel names.
-                        if (_viewer.CameraFQID == null)
+                        // so viewer is set for the three known panel names.
+                        if (viewer.CameraFQID == null)
                         {
                             initialize = true;
                         }
 
                         //Connect the camera to the ImageViewer.
-                        _viewer.CameraFQID = cam.FQID;
+                        viewer.CameraFQID = cam.FQID;
 
                         if (initialize)
                         {
-                            _viewer.Initialize();
+                            viewer.Initialize();
                         }
-                        _viewer.Connect();
-                        _viewer.Selected = true;
+                        viewer.Connect();
+                        viewer.Selected = true;
                     }
                 }
             }
@@ -739,8 +739,8 @@ namespace XPIntercom
         /// <param name="e"></param>
         private void rowtoolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var col_no = Convert.ToInt32(((ToolStripMenuItem)sender).Name.Substring(3, 1));
-            Properties.Settings.Default.rows = col_no;
+            var row_no = Convert.ToInt32(((ToolStripMenuItem)sender).Name.Substring(3, 1));
+            Properties.Settings.Default.rows = row_no;
             Properties.Settings.Default.Save();
             refreshConfig();
         }
@@ -752,20 +752,20 @@ namespace XPIntercom
         /// <param name="e"></param>
         private void lblClear_Click(object sender, EventArgs e)
         {
-            ImageViewerControl _viewer = null;
+            ImageViewerControl viewer = null;
             switch (((ToolStripStatusLabel)sender).Name)
             {
                 case "clearLeft":
-                    _viewer = _imageViewerControlLeft;
+                    viewer = _imageViewerControlLeft;
                     break;
                 case "clearCenter":
-                    _viewer = _imageViewerControlCenter;
+                    viewer = _imageViewerControlCenter;
                     break;
                 case "clearRight":
-                    _viewer = _imageViewerControlRight;
+                    viewer = _imageViewerControlRight;
                     break;
             }
-            _viewer.Disconnect();
+            viewer.Disconnect();
         }
 
 
