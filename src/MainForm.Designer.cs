@@ -367,7 +367,7 @@ namespace XPIntercom
             this.tsbListenAll.Name = "tsbListenAll";
             this.tsbListenAll.Size = new System.Drawing.Size(59, 22);
             this.tsbListenAll.Text = "Listen All";
-            this.tsbListenAll.Click += new System.EventHandler(this.btnListenAll_CheckedChanged);
+            this.tsbListenAll.Click += new System.EventHandler(this.btnListenAll_Click);
             // 
             // toolStripDropDownButton1
             // 

@@ -282,15 +282,14 @@ namespace XPIntercom
         }
 
         /// <summary>
-        /// Listen All toolbar checked event.
+        /// Listen All toolbar click event.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnListenAll_CheckedChanged(object sender, EventArgs e)
+        private void btnListenAll_Click(object sender, EventArgs e)
         {
-            // This handler is wired to the toolbar button's Click. With CheckOnClick, Checked
-            // already holds the new state here. Disabled slots are skipped, since they have no
-            // camera.
+            // With CheckOnClick, Checked already holds the new state here. Disabled slots are
+            // skipped, since they have no camera.
             foreach (CheckBox cb in listenBtns)
             {
                 if (cb.Enabled)
