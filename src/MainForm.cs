@@ -76,7 +76,7 @@ namespace XPIntercom
         }
 
         /// <summary>
-        /// Intit the outgoing speakers
+        /// Init the outgoing speakers
         /// </summary>
         /// <param name="camSpeakerController"></param>
         /// <param name="camSpeaker"></param>
@@ -206,7 +206,7 @@ namespace XPIntercom
         {
             string data = (string)e.Data.GetData(DataFormats.Text);
 
-            // The drag payload is the PictureBox name set at 557, e.g. "vcam2", so the first
+            // The drag payload is the PictureBox name set in refreshConfig, e.g. "vcam2", so the first
             // character is dropped to get the settings key.
             string camname = data.Substring(1);
             ImageViewerControl viewer = null;
@@ -505,7 +505,7 @@ namespace XPIntercom
                                 // second related microphone for the same key.
                                 _camMics.Add(pair.Key, apc);
                                 // The player is added to the form itself, not the grid, so
-                                // clearing Panel2 at 516 does not remove it; closeAll disposes it.
+                                // clearing Panel2 in refreshConfig does not remove it; closeAll disposes it.
                                 Controls.Add(apc);
 
                                 apc.MicrophoneFQID = item.FQID;
@@ -682,7 +682,7 @@ namespace XPIntercom
         }
 
         /// <summary>
-        /// Setup viewers and val config.
+        /// Setup viewers and load config.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
