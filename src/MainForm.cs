@@ -677,8 +677,8 @@ namespace XPIntercom
 
                 gb.Controls.Add(tl);
                 cameras.Controls.Add(gb);
-#endregion
             }
+#endregion
         }
 
         /// <summary>
