@@ -775,7 +775,7 @@ namespace XPIntercom
         /// <param name="e"></param>
         private void configLockedToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
         {
-            string pin = (string)Properties.Settings.Default["pin"];
+            string pin = Properties.Settings.Default.pin;
             // A checked item means the configuration is locked; unlocking needs the PIN.
             bool enable = !configLockedToolStripMenuItem.Checked;
 
