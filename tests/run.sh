@@ -3,7 +3,7 @@
 set -eu
 cd "$(dirname "$0")/.."
 missing=""
-[ -e /usr/lib/mono/4.5/Microsoft.VisualBasic.dll ] || missing="mono-complete"
+command -v mono >/dev/null && [ -e /usr/lib/mono/4.5/Microsoft.VisualBasic.dll ] || missing="mono-complete"
 command -v xvfb-run >/dev/null || missing="$missing xvfb"
 command -v xauth >/dev/null || missing="$missing xauth"
 if [ -n "$missing" ]; then
