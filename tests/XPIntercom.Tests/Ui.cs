@@ -39,6 +39,9 @@ namespace XPIntercom.Tests
         public static void Settings(params Guid[] cams)
         {
             Properties.Settings.Default.Reset();
+            // The runner's domain does not read src/App.config, where the program keeps its PIN
+            // default for Mono, so the PIN is saved here as that file gives it.
+            Properties.Settings.Default.pin = "1234";
             for (int i = 0; i < cams.Length; i++)
             {
                 Properties.Settings.Default["cam" + (i + 1)] = cams[i];
