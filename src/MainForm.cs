@@ -206,8 +206,8 @@ namespace XPIntercom
         {
             string data = (string)e.Data.GetData(DataFormats.Text);
 
-            // The drag payload is the PictureBox name set in refreshConfig, e.g. "vcam2", so the first
-            // character is dropped to get the settings key.
+            // The drag payload is the PictureBox name set in refreshConfig, e.g. "vcam2", so the
+            // first character is dropped to get the settings key.
             string camname = data.Substring(1);
             ImageViewerControl viewer = null;
 
@@ -505,7 +505,7 @@ namespace XPIntercom
                                 // second related microphone for the same key.
                                 _camMics.Add(pair.Key, apc);
                                 // The player is added to the form itself, not the grid, so
-                                // clearing Panel2 in refreshConfig does not remove it; closeAll disposes it.
+                                // clearing Panel2 below does not remove it; closeAll disposes it.
                                 Controls.Add(apc);
 
                                 apc.MicrophoneFQID = item.FQID;
